@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -19,6 +20,16 @@ namespace PBXSearch.Tests {
                 Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
             }
             Assert.Equal("Welralin IntelliGate Search Lite", Resources.WelralinIntelliGateSearchLite);
+        }
+
+        [Fact]
+        public void EveryBitmapPropertyReturnsItsImage() {
+            var properties = PropertiesOfType<Bitmap>();
+            Assert.NotEmpty(properties);
+            foreach (var property in properties) {
+                Assert.NotNull(property.GetValue(null));
+            }
+            Assert.Equal(new Size(329, 62), Resources.about_screen___reduced_banner_transparent_329_x_62.Size);
         }
 
         [Fact]

@@ -579,9 +579,9 @@ namespace PBXSearch.Properties {
             }
         }
         
-        internal static string TelefуnicaES {
+        internal static string TelefónicaES {
             get {
-                return ResourceManager.GetString("TelefуnicaES", resourceCulture);
+                return ResourceManager.GetString("TelefónicaES", resourceCulture);
             }
         }
         
